@@ -191,6 +191,21 @@ namespace Tallaren.Tests
         }
 
         [Fact]
+        public void FindBestRemedies_ShowsScoresOfRemediesScoredUnderShortNames()
+        {
+            foreach (string box in new[] { "ChkHomeoFever", "ChkHomeoEyeRed", "ChkHomeoItching", "ChkHomeoWeakness" })
+            {
+                Get<CheckBox>(box).Checked = true;
+            }
+            Click("buttonHomeo_Click");
+            Assert.Equal(1, Score("Allium cepa"));
+            Assert.Equal(1.25, Score("Asterias Rubens"));
+            Assert.Equal(0.75, Score("Chloralum"));
+            Assert.Equal(0.5, Score("Teucrium Marum verum"));
+            Assert.Equal(0.5, Score("Vaccininum"));
+        }
+
+        [Fact]
         public void QuickRemedies_WriteTheirDirections()
         {
             Get<RadioButton>("radioButtonChill").Checked = true;
