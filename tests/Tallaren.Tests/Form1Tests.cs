@@ -176,6 +176,21 @@ namespace Tallaren.Tests
         }
 
         [Fact]
+        public void Analyze_HighHaematocritWithLowPlateletsOrRaisedEnzymeIsRed()
+        {
+            Get<ComboBox>("comboBoxGender").SelectedIndex = 0;
+            SetValue("numericUpDownHct", 70);
+            SetValue("numericUpDownPlatelet", 30000);
+            Click("buttonCompute_Click");
+            Assert.Equal(Color.Red, Brush);
+
+            SetValue("numericUpDownPlatelet", 200001);
+            SetValue("numericUpDownAST", 200);
+            Click("buttonCompute_Click");
+            Assert.Equal(Color.Red, Brush);
+        }
+
+        [Fact]
         public void FindBestRemedies_ScoresTickedSymptoms()
         {
             CheckBox fever = Get<CheckBox>("ChkHomeoFever");
