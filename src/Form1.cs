@@ -815,14 +815,15 @@ namespace Tallaren
         /// <summary>
         /// Sorts the platelet count into bands. Above 200000 is blue, 40000 to 100000 is yellow,
         /// and 30000 or less is red; only the red band sets PLT. Values from 100001 to 200000, and
-        /// from 30001 to 39999, match no branch, so the flags and the drawing are left as they
-        /// were.
+        /// from 30001 to 39999, match no branch: PLT is cleared, and the other flags and the
+        /// drawing are left as they were.
         /// </summary>
         private void numericUpDownPlatelet_ValueChanged(object sender, EventArgs e)
         {
             // Each edit clears the final circle, so a result is only shown again after compute is
             // pressed.
             NormalLabel();
+            PLT = false;
             if (numericUpDownPlatelet.Value > 200000)
             {
                 color = new SolidBrush(Color.Blue);

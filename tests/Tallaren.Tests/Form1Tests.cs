@@ -129,6 +129,8 @@ namespace Tallaren.Tests
             SetValue("numericUpDownPlatelet", 30000);
             Assert.Equal(Color.Red, Brush);
             Assert.True(Get<bool>("PLT"));
+            SetValue("numericUpDownPlatelet", 35000);
+            Assert.False(Get<bool>("PLT"));
             SetValue("numericUpDownPlatelet", 100000);
             Assert.Equal(Color.Yellow, Brush);
             Assert.False(Get<bool>("PLT"));
