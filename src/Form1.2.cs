@@ -97,15 +97,15 @@ namespace Tallaren
 
 
              //  turn sorted doubles into string=full drug name and save double
-             srry = new string[390]; ddarr = new double[390];
+             srry = new string[392]; ddarr = new double[392];
              srry[value] = arr2[value].ToString();
 
              // Each line pairs srry[i] with ddarr[i]. The text gives the remedy's name in brackets
-             // followed by its potencies. The score is read straight from the remedy field, not
-             // from the sorted array, so each name keeps its own score whatever the sort did. This
-             // index order is separate from the order in arrofDos; for example, crat sits at 253
-             // there but at 113 here. To add a remedy, set both srry and ddarr at the same new
-             // index, and size both arrays to match.
+             // followed by its potencies; the last two rows give the name alone. The score is read
+             // straight from the remedy field, not from the sorted array, so each name keeps its own
+             // score whatever the sort did. This index order is separate from the order in
+             // arrofDos; for example, crat sits at 253 there but at 113 here. To add a remedy, set
+             // both srry and ddarr at the same new index, and size both arrays to match.
              srry[0] = "[Abies Nigra 6X, 6C, 12X, 12C]"; ddarr[0] = abies_n; srry[1] = "[Abrotanum 6C, 9C,12X, 12C]"; ddarr[1] = abrot; srry[2] = "[Absinthium 6C, 9X, 9C, 12X, 12C]"; ddarr[2] = absin; srry[3] = "[Acalypha Indica 4C,  6C, 9C, 12X, 12C,30C]"; ddarr[3] = acal;
              srry[4] = "[Aceticum Acidum 6C, 12X, 12C, 30X, 30C]"; ddarr[4] = acet_ac; srry[5] = "[Aconitum Nap 6C, 12X, 12C, 30X, 30C]"; ddarr[5] = acon; srry[6] = "[Actea Racemosa  6C, 12X, 12C, 30X, 30C] "; ddarr[6] = act_rac;
              srry[7] = "[Aesculus Hippocastanum 6C, 12X, 12C, 30X]"; ddarr[7] = aesc_h; srry[8] = "[Aethusa Cynapium 9C, 12X, 12C, 30X]"; ddarr[8] = aeth; srry[9] = "[Agaricus Muscarius 4C, 6C, 12X, 12C, 30X]"; ddarr[9] = agar;
@@ -236,15 +236,16 @@ namespace Tallaren
              srry[381] = "[Zingiber officinale 6C, 9C, 12X, 12C]"; ddarr[381] = zing; srry[382] = "[Zizia aurea 6C, 12X, 12C, 30C]"; ddarr[382] = ziz; srry[383] = "[Formica rufa 6C, 12X, 12C, 30C]"; ddarr[383] = form;
              srry[384] = "[Kali carbonicum 6C, 12X, 12C, 30C]"; ddarr[384] = kali_c; srry[385] = "[Platinum 6C, 12X, 12C, 30C]"; ddarr[385] = plat; srry[386] = "[Atropinum sulphuricum 6C, 12X, 12C, 30C]"; ddarr[386] = atrop_s;
              srry[387] = "[Amygdala amara 6C, 12X, 12C, 30C]"; ddarr[387] = amyg; srry[388] = "[Atropinum 6C, 12X, 12C, 30C]"; ddarr[388] = atrop; srry[389] = "[Asparagus officinalis 6C, 12X, 12C, 30C]"; ddarr[389] = aspar;
+             srry[390] = "[Arsenicum metallicum]"; ddarr[390] = ars_met; srry[391] = "[Asclepias tuberosa]"; ddarr[391] = asc_t;
 
              // populate listView with Drug Names linked to Dosage
              listViewLab.Items.Clear();
-             // The bound 389 is the last index assigned in srry and ddarr, so every row has both a
+             // The bound 391 is the last index assigned in srry and ddarr, so every row has both a
              // score and a name. Rows appear in index order, not sorted by score. The double turns
              // into text through the current culture's default format, so the decimal separator
              // follows the machine's settings. The "\r\n" and spaces go into the item text between
              // the score and the name.
-             for (int i = 0; i <= 389; i++)
+             for (int i = 0; i <= 391; i++)
              {   listViewLab.Items.Add ( ddarr[i] + "\r\n      " + srry[i]   );     }
 
 

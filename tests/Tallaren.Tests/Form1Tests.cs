@@ -198,7 +198,7 @@ namespace Tallaren.Tests
             CheckBox fever = Get<CheckBox>("ChkHomeoFever");
             fever.Checked = true;
             Click("buttonHomeo_Click");
-            Assert.Equal(390, Get<ListView>("listViewLab").Items.Count);
+            Assert.Equal(392, Get<ListView>("listViewLab").Items.Count);
             Assert.Equal(1, Score("Eupatorium perfoliatum"));
 
             fever.Checked = false;
@@ -208,7 +208,7 @@ namespace Tallaren.Tests
         }
 
         [Fact]
-        public void FindBestRemedies_ShowsScoresOfRemediesScoredUnderShortNames()
+        public void FindBestRemedies_ShowsEveryScoredRemedy()
         {
             foreach (string box in new[] { "ChkHomeoFever", "ChkHomeoEyeRed", "ChkHomeoItching", "ChkHomeoWeakness" })
             {
@@ -220,6 +220,8 @@ namespace Tallaren.Tests
             Assert.Equal(0.75, Score("Chloralum"));
             Assert.Equal(0.5, Score("Teucrium Marum verum"));
             Assert.Equal(0.5, Score("Vaccininum"));
+            Assert.Equal(1, Score("Arsenicum metallicum"));
+            Assert.Equal(0.25, Score("Asclepias tuberosa"));
         }
 
         [Fact]
