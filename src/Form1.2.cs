@@ -21,7 +21,9 @@ namespace Tallaren
              // Clicking anywhere on a row selects the whole row, not just the first cell.
              listViewLab.FullRowSelect = true;
              // The header reads "Score:  Drug" and the column is 300 pixels wide. Rows show the
-             // score first, then the bracketed name, in that order.
+             // score first, then the bracketed name, in that order. The old column is cleared first,
+             // so the list keeps one column however often it is clicked.
+             this.listViewLab.Columns.Clear();
              this.listViewLab.Columns.Add("Score:  Drug  ", 300);
 
 

@@ -662,7 +662,9 @@ namespace Tallaren
             listViewLab.View = View.Details;
             listViewLab.GridLines = true;
             listViewLab.FullRowSelect = true;
-            // Columns.Add appends a new column, so each click adds one more column to the list.
+            // The old column is cleared first, so the list keeps one column however often it is
+            // clicked.
+            listViewLab.Columns.Clear();
             listViewLab.Columns.Add("Score:  Drug  ", 300);
 
 
