@@ -463,7 +463,7 @@ namespace Tallaren
         bool pltC;
         bool AST = false, ALT = false, HCT = false, PLT = false;
         bool man = false, woman = false, child = false;
-        double hct, tempC, tempCA;
+        double hct, fahrenheit, celsius;
 
         bool lab1 = false;
         bool lab2 = false;
@@ -616,16 +616,15 @@ namespace Tallaren
             // Convert.ToInt64 on a decimal rounds to the nearest whole number, with halves going
             // to the even neighbour. The conversion therefore works on whole degrees: 100.5
             // becomes 100.
-            tempC = Convert.ToInt64(numericUpDownTemp.Value);
+            fahrenheit = Convert.ToInt64(numericUpDownTemp.Value);
             // For example, 104 gives (72 * 5) / 9 = 40, and 106 gives about 41.1. The value goes
             // into a double, so the division keeps its fraction.
-            tempCA = ((tempC - 32) * 5) / 9;
-            string test = Convert.ToString(tempCA);
-            labelTemperature.Text = "°C " + test;
+            celsius = ((fahrenheit - 32) * 5) / 9;
+            labelTemperature.Text = "°C " + Convert.ToString(celsius);
 
             // The red and yellow branches together cover every value. Each change repaints the
             // panel, and the two circles are offset differently (5,5 and 0,0).
-            if ((tempC > 106))
+            if ((fahrenheit > 106))
             {
                 color = new SolidBrush(Color.Red);
                 // This draws straight onto the panel surface rather than in a Paint handler. The
@@ -634,7 +633,7 @@ namespace Tallaren
                 graph.FillEllipse(color, 5, 5, 50, 50);
             }
 
-            else if ((tempC <= 106))
+            else if ((fahrenheit <= 106))
             {
 
                 color = new SolidBrush(Color.Yellow);
