@@ -6,9 +6,10 @@ namespace Tallaren
     public partial class Form1 : Form
     {
         /// <summary>
-        /// Runs on every tick and untick. The ck13 flag, not the checkbox's Checked property,
-        /// decides whether the weights are added or removed, so ck13 must start equal to the box's
-        /// initial state. If the two ever disagree, each toggle pushes the totals the wrong way.
+        /// Runs on every tick and untick. The diarrheaSelected flag, not the checkbox's Checked
+        /// property, decides whether the weights are added or removed, so diarrheaSelected must
+        /// start equal to the box's initial state. If the two ever disagree, each toggle pushes the
+        /// totals the wrong way.
         /// </summary>
         private void ChkHomeoDiarrhea_CheckedChanged(object sender, EventArgs e)
         {
@@ -17,7 +18,7 @@ namespace Tallaren
             listViewLab.Items.Clear();
             // The flag is true, so this symptom's weights are currently counted and are now taken
             // back out.
-            if (ck13)
+            if (diarrheaSelected)
             {
                 // ctn counts how many symptoms are ticked. It moves by exactly 1.0 per toggle, so
                 // it returns to its old value after a tick and untick.
@@ -58,7 +59,7 @@ namespace Tallaren
                 verat -= D;
                 // The flag flips only after all weights are applied, so it always describes what
                 // the totals currently contain.
-                ck13 = false;
+                diarrheaSelected = false;
             }
             else
             {
@@ -97,21 +98,21 @@ namespace Tallaren
                 sep += C;
                 sul_ac += B;
                 verat += D;
-                ck13 = true;
+                diarrheaSelected = true;
             }
         }
 
         /// <summary>
-        /// Same toggle pattern as the diarrhoea handler, with its own flag ck14 and remedy set.
-        /// Remedies shared with other symptoms, such as ars, iod and lach, build up their totals
-        /// across every ticked box.
+        /// Same toggle pattern as the diarrhoea handler, with its own flag spleenSwellSelected and
+        /// remedy set. Remedies shared with other symptoms, such as ars, iod and lach, build up
+        /// their totals across every ticked box.
         /// </summary>
         private void ChkHomeoSpleenSwell_CheckedChanged(object sender, EventArgs e)
         {
             listViewLab.Items.Clear();
-            // The direction comes from ck14, so it must match the spleen checkbox's starting
-            // state.
-            if (ck14)
+            // The direction comes from spleenSwellSelected, so it must match the spleen checkbox's
+            // starting state.
+            if (spleenSwellSelected)
             {
                 ctn -= 1.0;
                 agar -= A;
@@ -147,7 +148,7 @@ namespace Tallaren
                 sul_ac -= B;
                 sulph -= B;
                 // Set last so the flag reflects the totals after the weights are removed.
-                ck14 = false;
+                spleenSwellSelected = false;
             }
             else
             {
@@ -184,19 +185,19 @@ namespace Tallaren
                 rhus_t += C;
                 sul_ac += B;
                 sulph += B;
-                ck14 = true;
+                spleenSwellSelected = true;
             }
         }
 
         /// <summary>
-        /// Toggle for bone pain, tracked by ck15. Only ten remedies carry a weight for this
-        /// symptom.
+        /// Toggle for bone pain, tracked by bonePainSelected. Only ten remedies carry a weight for
+        /// this symptom.
         /// </summary>
         private void ChkHomeoBonePain_CheckedChanged(object sender, EventArgs e)
         {
             listViewLab.Items.Clear();
-            // The direction comes from ck15, not from the checkbox.
-            if (ck15)
+            // The direction comes from bonePainSelected, not from the checkbox.
+            if (bonePainSelected)
             {
                 ctn -= 1.0;
                 ang -= A;
@@ -208,7 +209,7 @@ namespace Tallaren
                 lyss -= A;
                 rhod -= A;
                 syph -= B;
-                ck15 = false;
+                bonePainSelected = false;
             }
             else
             {
@@ -222,19 +223,19 @@ namespace Tallaren
                 lyss += A;
                 rhod += A;
                 syph += B;
-                ck15 = true;
+                bonePainSelected = true;
             }
         }
 
         /// <summary>
-        /// Toggle for chill, tracked by ck16. This has the largest remedy list, so any edit must be
-        /// made identically in both branches.
+        /// Toggle for chill, tracked by chillSelected. This has the largest remedy list, so any
+        /// edit must be made identically in both branches.
         /// </summary>
         private void ChkHomeoChill_CheckedChanged(object sender, EventArgs e)
         {
             listViewLab.Items.Clear();
             // Scores change below, so the shown results are cleared first.
-            if (ck16)
+            if (chillSelected)
             {
                 ctn -= 1.0;
                 acon -= B;
@@ -317,7 +318,7 @@ namespace Tallaren
                 verat -= B;
                 zinc -= C;
                 // Set last so the flag reflects the totals after the weights are removed.
-                ck16 = false;
+                chillSelected = false;
             }
             else
             {
@@ -401,19 +402,19 @@ namespace Tallaren
                 sulph += B;
                 verat += B;
                 zinc += C;
-                ck16 = true;
+                chillSelected = true;
             }
         }
 
         /// <summary>
-        /// Toggle for vomiting, tracked by ck17. ip carries the heavy weight D here, as it does
-        /// under chill.
+        /// Toggle for vomiting, tracked by vomitSelected. ip carries the heavy weight D here, as it
+        /// does under chill.
         /// </summary>
         private void ChkHomeoVomit_CheckedChanged(object sender, EventArgs e)
         {
             listViewLab.Items.Clear();
-            // The direction comes from ck17, not from the checkbox.
-            if (ck17)
+            // The direction comes from vomitSelected, not from the checkbox.
+            if (vomitSelected)
             {
                 ctn -= 1.0;
                 alumn -= B;
@@ -458,7 +459,7 @@ namespace Tallaren
                 tarent -= A;
                 thuj -= A;
                 verat -= B;
-                ck17 = false;
+                vomitSelected = false;
             }
             else
             {
@@ -505,18 +506,18 @@ namespace Tallaren
                 tarent += A;
                 thuj += A;
                 verat += B;
-                ck17 = true;
+                vomitSelected = true;
             }
         }
 
         /// <summary>
-        /// Toggle for petechia, tracked by ck18. arn and rhus_t take weight D.
+        /// Toggle for petechia, tracked by petechiaSelected. arn and rhus_t take weight D.
         /// </summary>
         private void ChkHomeoPetechia_CheckedChanged(object sender, EventArgs e)
         {
             listViewLab.Items.Clear();
-            // The direction comes from ck18, not from the checkbox.
-            if (ck18)
+            // The direction comes from petechiaSelected, not from the checkbox.
+            if (petechiaSelected)
             {
                 ctn -= 1.0;
                 apis -= B;
@@ -529,7 +530,7 @@ namespace Tallaren
                 lyc -= A;
                 nit_ac -= A;
                 rhus_t -= D;
-                ck18 = false;
+                petechiaSelected = false;
             }
             else
             {
@@ -544,7 +545,7 @@ namespace Tallaren
                 lyc += A;
                 nit_ac += A;
                 rhus_t += D;
-                ck18 = true;
+                petechiaSelected = true;
             }
         }
 

@@ -409,10 +409,13 @@ namespace Tallaren
         double A = 0.25, B = 0.5, C = 0.75, D = 1;
         double ctn = 0;
 
-        bool ck1 = false, ck2 = false, ck3 = false, ck4 = false, ck5 = false,
-            ck6 = false, ck7 = false, ck8 = false, ck9 = false, ck10 = false,
-            ck11 = false, ck12 = false, ck13 = false, ck14 = false, ck15 = false,
-            ck16 = false, ck17 = false, ck18 = false, ck19 = false, ck20 = false,
+        bool eyeSelected = false, eyeRedSelected = false, feverSelected = false,
+            headacheSelected = false, burningSelected = false, nauseaSelected = false,
+            bodyPainSelected = false, swellingSelected = false, glandSwellSelected = false,
+            weaknessSelected = false, jointPainSelected = false, itchingSelected = false,
+            diarrheaSelected = false, spleenSwellSelected = false, bonePainSelected = false,
+            chillSelected = false, vomitSelected = false, petechiaSelected = false,
+            ck19 = false, ck20 = false,
             ck21 = false, ck22 = false, ck23 = false, ck24 = false, ck25 = false,
             ck26 = false, ck27 = false, ck28 = false, ck29 = false, ck30 = false,
             ck31 = false, ck32 = false, ck33 = false, ck34 = false, ck35 = false,
